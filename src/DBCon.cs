@@ -1,0 +1,91 @@
+using System.Data;
+using System.Data.SqlClient;
+using System.Windows.Forms;
+
+namespace ObvaLin
+{
+    class DBCon
+    {
+        /// <summary>
+        /// One connection is shared by all methods of an instance; each method opens it and closes
+        /// it before returning, so two calls on one instance must not run at once.
+        /// </summary>
+        SqlConnection con = new SqlConnection("server = dbserver.example;Initial Catalog = LorvivanProj;uid=sa;pwd=YOUR_PASSWORD");
+
+        ///////////PRODUCT/////////////////
+
+        public int InsertProduct(int Pid, string Pname, string Pdesc)
+        {
+            con.Open();
+            SqlCommand cmd = new SqlCommand("InsProd", con);
+            cmd.CommandType = CommandType.StoredProcedure;
+
+            cmd.Parameters.AddWithValue("@Pid", Pid);
+            cmd.Parameters.AddWithValue("@Pname", Pname);
+            cmd.Parameters.AddWithValue("@Pdesc", Pdesc);
+
+            // Returns the row count reported by the procedure, or -1 if the procedure suppresses
+            // counts.
+            int intR = cmd.ExecuteNonQuery();
+            con.Close();
+            return intR;
+        }
+
+        public int UpdateProduct(int Pid, string Pname, string Pdesc)
+        {
+            con.Open();
+            SqlCommand cmd = new SqlCommand("UpdProd", con);
+            cmd.CommandType = CommandType.StoredProcedure;
+
+            cmd.Parameters.AddWithValue("@Pid", Pid);
+            cmd.Parameters.AddWithValue("@Pname", Pname);
+            cmd.Parameters.AddWithValue("@Pdesc", Pdesc);
+
+            int intU = cmd.ExecuteNonQuery();
+            con.Close();
+            return intU;
+        }
+
+        public int DeleteProduct(int Pid)
+        {
+            con.Open();
+            SqlCommand cmd = new SqlCommand("Delprod1", con);
+            cmd.CommandType = CommandType.StoredProcedure;
+
+            cmd.Parameters.AddWithValue("@Pid", Pid);
+
+            int intD = cmd.ExecuteNonQuery();
+            con.Close();
+            return intD;
+        }
+
+        public DataTable LoadAllproduct()
+        {
+            con.Open();
+            SqlCommand cmd = new SqlCommand("Dispprod", con);
+            cmd.CommandType = CommandType.StoredProcedure;
+
+            // Execute the procedure and populate the Data table
+            DataTable dt = new DataTable();
+            // Load reads the reader to the end, which needs the connection still open, so Close
+            // must come after it.
+            dt.Load(cmd.ExecuteReader());
+            con.Close();
+            return dt;
+
+        }
+        public DataTable LoadAllproduct1(int Pid)
+        {
+            con.Open();
+            SqlCommand cmd = new SqlCommand("Dispprod1", con);
+            cmd.CommandType = CommandType.StoredProcedure;
+            cmd.Parameters.AddWithValue("@Pid", Pid);
+            // Execute the procedure and populate the Data table
+            DataTable dt1 = new DataTable();
+            dt1.Load(cmd.ExecuteReader());
+            con.Close();
+            return dt1;
+
+        }
+    }
+}
