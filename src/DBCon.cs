@@ -1,3 +1,4 @@
+using System.Configuration;
 using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
@@ -10,7 +11,7 @@ namespace ObvaLin
         /// One connection is shared by all methods of an instance; each method opens it and closes
         /// it before returning, so two calls on one instance must not run at once.
         /// </summary>
-        SqlConnection con = new SqlConnection("server = dbserver.example;Initial Catalog = LorvivanProj;uid=sa;pwd=YOUR_PASSWORD");
+        SqlConnection con = new SqlConnection(ConfigurationManager.ConnectionStrings["LorvivanProj"].ConnectionString);
 
         ///////////PRODUCT/////////////////
 

@@ -1,0 +1,43 @@
+namespace ObvaLin
+{
+    partial class ViewProduct
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.dataGridView1 = new System.Windows.Forms.DataGridView();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // dataGridView1
+            // 
+            this.dataGridView1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dataGridView1.Location = new System.Drawing.Point(0, 0);
+            this.dataGridView1.Name = "dataGridView1";
+            this.dataGridView1.Size = new System.Drawing.Size(500, 300);
+            this.dataGridView1.TabIndex = 0;
+            // 
+            // ViewProduct
+            // 
+            this.ClientSize = new System.Drawing.Size(500, 300);
+            this.Controls.Add(this.dataGridView1);
+            this.Name = "ViewProduct";
+            this.Text = "VIEW Product";
+            this.Load += new System.EventHandler(this.ViewProduct_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).EndInit();
+            this.ResumeLayout(false);
+        }
+
+        private System.Windows.Forms.DataGridView dataGridView1;
+    }
+}
