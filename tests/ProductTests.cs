@@ -47,7 +47,7 @@ public class ProductTests
         Timer timer = new Timer { Interval = 200 };
         timer.Tick += (s, e) =>
         {
-            foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => !(f.GetType().Namespace == "ObvaLin")).ToList())
+            foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Namespace != "ObvaLin").ToList())
             {
                 f.Close();
             }
