@@ -18,74 +18,104 @@ namespace ObvaLin
         public int InsertProduct(int Pid, string Pname, string Pdesc)
         {
             con.Open();
-            SqlCommand cmd = new SqlCommand("InsProd", con);
-            cmd.CommandType = CommandType.StoredProcedure;
+            try
+            {
+                SqlCommand cmd = new SqlCommand("InsProd", con);
+                cmd.CommandType = CommandType.StoredProcedure;
 
-            cmd.Parameters.AddWithValue("@Pid", Pid);
-            cmd.Parameters.AddWithValue("@Pname", Pname);
-            cmd.Parameters.AddWithValue("@Pdesc", Pdesc);
+                cmd.Parameters.AddWithValue("@Pid", Pid);
+                cmd.Parameters.AddWithValue("@Pname", Pname);
+                cmd.Parameters.AddWithValue("@Pdesc", Pdesc);
 
-            // Returns the row count reported by the procedure, or -1 if the procedure suppresses
-            // counts.
-            int intR = cmd.ExecuteNonQuery();
-            con.Close();
-            return intR;
+                // Returns the row count reported by the procedure, or -1 if the procedure suppresses
+                // counts.
+                int intR = cmd.ExecuteNonQuery();
+                return intR;
+            }
+            finally
+            {
+                con.Close();
+            }
         }
 
         public int UpdateProduct(int Pid, string Pname, string Pdesc)
         {
             con.Open();
-            SqlCommand cmd = new SqlCommand("UpdProd", con);
-            cmd.CommandType = CommandType.StoredProcedure;
+            try
+            {
+                SqlCommand cmd = new SqlCommand("UpdProd", con);
+                cmd.CommandType = CommandType.StoredProcedure;
 
-            cmd.Parameters.AddWithValue("@Pid", Pid);
-            cmd.Parameters.AddWithValue("@Pname", Pname);
-            cmd.Parameters.AddWithValue("@Pdesc", Pdesc);
+                cmd.Parameters.AddWithValue("@Pid", Pid);
+                cmd.Parameters.AddWithValue("@Pname", Pname);
+                cmd.Parameters.AddWithValue("@Pdesc", Pdesc);
 
-            int intU = cmd.ExecuteNonQuery();
-            con.Close();
-            return intU;
+                int intU = cmd.ExecuteNonQuery();
+                return intU;
+            }
+            finally
+            {
+                con.Close();
+            }
         }
 
         public int DeleteProduct(int Pid)
         {
             con.Open();
-            SqlCommand cmd = new SqlCommand("Delprod1", con);
-            cmd.CommandType = CommandType.StoredProcedure;
+            try
+            {
+                SqlCommand cmd = new SqlCommand("Delprod1", con);
+                cmd.CommandType = CommandType.StoredProcedure;
 
-            cmd.Parameters.AddWithValue("@Pid", Pid);
+                cmd.Parameters.AddWithValue("@Pid", Pid);
 
-            int intD = cmd.ExecuteNonQuery();
-            con.Close();
-            return intD;
+                int intD = cmd.ExecuteNonQuery();
+                return intD;
+            }
+            finally
+            {
+                con.Close();
+            }
         }
 
         public DataTable LoadAllproduct()
         {
             con.Open();
-            SqlCommand cmd = new SqlCommand("Dispprod", con);
-            cmd.CommandType = CommandType.StoredProcedure;
+            try
+            {
+                SqlCommand cmd = new SqlCommand("Dispprod", con);
+                cmd.CommandType = CommandType.StoredProcedure;
 
-            // Execute the procedure and populate the Data table
-            DataTable dt = new DataTable();
-            // Load reads the reader to the end, which needs the connection still open, so Close
-            // must come after it.
-            dt.Load(cmd.ExecuteReader());
-            con.Close();
-            return dt;
+                // Execute the procedure and populate the Data table
+                DataTable dt = new DataTable();
+                // Load reads the reader to the end, which needs the connection still open, so Close
+                // must come after it.
+                dt.Load(cmd.ExecuteReader());
+                return dt;
+            }
+            finally
+            {
+                con.Close();
+            }
 
         }
         public DataTable LoadAllproduct1(int Pid)
         {
             con.Open();
-            SqlCommand cmd = new SqlCommand("Dispprod1", con);
-            cmd.CommandType = CommandType.StoredProcedure;
-            cmd.Parameters.AddWithValue("@Pid", Pid);
-            // Execute the procedure and populate the Data table
-            DataTable dt1 = new DataTable();
-            dt1.Load(cmd.ExecuteReader());
-            con.Close();
-            return dt1;
+            try
+            {
+                SqlCommand cmd = new SqlCommand("Dispprod1", con);
+                cmd.CommandType = CommandType.StoredProcedure;
+                cmd.Parameters.AddWithValue("@Pid", Pid);
+                // Execute the procedure and populate the Data table
+                DataTable dt1 = new DataTable();
+                dt1.Load(cmd.ExecuteReader());
+                return dt1;
+            }
+            finally
+            {
+                con.Close();
+            }
 
         }
     }

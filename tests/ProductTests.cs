@@ -80,6 +80,12 @@ public class ProductTests
         Type(form, "textBox3", "Desk lamp");
         Click(form, "button1");
         Assert.Equal("Lamp", Sql("SELECT Pname FROM Product WHERE Pid = @p0", 7));
+
+        // A duplicate ID fails, and the window's next ADD still works.
+        Assert.Throws<MySqlException>(() => Click(form, "button1"));
+        Type(form, "textBox1", "8");
+        Click(form, "button1");
+        Assert.Equal("Lamp", Sql("SELECT Pname FROM Product WHERE Pid = @p0", 8));
     }
 
     [Fact]
