@@ -29,8 +29,7 @@ namespace ObvaLin
 
                 // Returns the row count reported by the procedure, or -1 if the procedure suppresses
                 // counts.
-                int intR = cmd.ExecuteNonQuery();
-                return intR;
+                return cmd.ExecuteNonQuery();
             }
             finally
             {
@@ -50,8 +49,7 @@ namespace ObvaLin
                 cmd.Parameters.AddWithValue("@Pname", Pname);
                 cmd.Parameters.AddWithValue("@Pdesc", Pdesc);
 
-                int intU = cmd.ExecuteNonQuery();
-                return intU;
+                return cmd.ExecuteNonQuery();
             }
             finally
             {
@@ -69,8 +67,7 @@ namespace ObvaLin
 
                 cmd.Parameters.AddWithValue("@Pid", Pid);
 
-                int intD = cmd.ExecuteNonQuery();
-                return intD;
+                return cmd.ExecuteNonQuery();
             }
             finally
             {
