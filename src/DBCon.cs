@@ -96,7 +96,7 @@ namespace ObvaLin
             }
 
         }
-        public DataTable LoadAllproduct1(int Pid)
+        public DataTable LoadProduct(int Pid)
         {
             con.Open();
             try
@@ -105,9 +105,9 @@ namespace ObvaLin
                 cmd.CommandType = CommandType.StoredProcedure;
                 cmd.Parameters.AddWithValue("@Pid", Pid);
                 // Execute the procedure and populate the Data table
-                DataTable dt1 = new DataTable();
-                dt1.Load(cmd.ExecuteReader());
-                return dt1;
+                DataTable dt = new DataTable();
+                dt.Load(cmd.ExecuteReader());
+                return dt;
             }
             finally
             {

@@ -21,7 +21,7 @@ namespace ObvaLin
                 MessageBox.Show("Enter a numeric Product ID");
                 return;
             }
-            DataTable dt = db.LoadAllproduct1(id);
+            DataTable dt = db.LoadProduct(id);
             if (dt.Rows.Count == 0)
             {
                 MessageBox.Show("No product has this ID");
