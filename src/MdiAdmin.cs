@@ -18,28 +18,24 @@ namespace ObvaLin
 
         private void aDDToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            AddProduct f = new AddProduct();
             // Show is modeless and no MdiParent is set, so each click opens another separate
             // window.
-            f.Show();
+            new AddProduct().Show();
         }
 
         private void eDITProductToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            EditProduct f1 = new EditProduct();
-            f1.Show();
+            new EditProduct().Show();
         }
 
         private void dELProductToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            DelProduct f2 = new DelProduct();
-            f2.Show();
+            new DelProduct().Show();
         }
 
         private void viewProductToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            ViewProduct f3=new ViewProduct();
-            f3.Show();
+            new ViewProduct().Show();
         }
     }
 }
